@@ -281,5 +281,17 @@ namespace ObvaVel
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030061)]
         public virtual extern void SetScale([In, Out, MarshalAs(UnmanagedType.BStr)] ref string XLabel, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string YLabel, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string XUnit, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string YUnit);
+        public virtual extern event __GraphCtl_RightClickEventHandler RightClick;
+        public virtual extern event __GraphCtl_CurrentPointChangedEventHandler CurrentPointChanged;
+        public virtual extern event __GraphCtl_ScaleRefreshEventHandler ScaleRefresh;
+        public virtual extern event __GraphCtl_MouseMoveEventHandler MouseMove;
+        public virtual extern event __GraphCtl_AfterRefreshEventHandler AfterRefresh;
+        public virtual extern event __GraphCtl_BeforeDrawCurvesEventHandler BeforeDrawCurves;
+        public virtual extern event __GraphCtl_MouseDownEventHandler MouseDown;
+        public virtual extern event __GraphCtl_MouseUpEventHandler MouseUp;
+        public virtual extern event __GraphCtl_ObjectSelectionChangedEventHandler ObjectSelectionChanged;
+        public virtual extern event __GraphCtl_DblClickEventHandler DblClick;
+        public virtual extern event __GraphCtl_KeyDownEventEventHandler KeyDownEvent;
+        public virtual extern event __GraphCtl_CurveNameTipChangedEventHandler CurveNameTipChanged;
     }
 }

@@ -985,6 +985,23 @@ namespace ObvaVel
         }
         
         /// <summary>
+        /// The events of __GraphCtl_Event, implemented explicitly because C# takes no method as an
+        /// event accessor. Each add and remove goes to the add_ and remove_ method above.
+        /// </summary>
+        event ObvaVel.__GraphCtl_RightClickEventHandler ObvaVel.__GraphCtl_Event.RightClick { add { this.add_RightClick(value); } remove { this.remove_RightClick(value); } }
+        event ObvaVel.__GraphCtl_CurrentPointChangedEventHandler ObvaVel.__GraphCtl_Event.CurrentPointChanged { add { this.add_CurrentPointChanged(value); } remove { this.remove_CurrentPointChanged(value); } }
+        event ObvaVel.__GraphCtl_ScaleRefreshEventHandler ObvaVel.__GraphCtl_Event.ScaleRefresh { add { this.add_ScaleRefresh(value); } remove { this.remove_ScaleRefresh(value); } }
+        event ObvaVel.__GraphCtl_MouseMoveEventHandler ObvaVel.__GraphCtl_Event.MouseMove { add { this.add_MouseMove(value); } remove { this.remove_MouseMove(value); } }
+        event ObvaVel.__GraphCtl_AfterRefreshEventHandler ObvaVel.__GraphCtl_Event.AfterRefresh { add { this.add_AfterRefresh(value); } remove { this.remove_AfterRefresh(value); } }
+        event ObvaVel.__GraphCtl_BeforeDrawCurvesEventHandler ObvaVel.__GraphCtl_Event.BeforeDrawCurves { add { this.add_BeforeDrawCurves(value); } remove { this.remove_BeforeDrawCurves(value); } }
+        event ObvaVel.__GraphCtl_MouseDownEventHandler ObvaVel.__GraphCtl_Event.MouseDown { add { this.add_MouseDown(value); } remove { this.remove_MouseDown(value); } }
+        event ObvaVel.__GraphCtl_MouseUpEventHandler ObvaVel.__GraphCtl_Event.MouseUp { add { this.add_MouseUp(value); } remove { this.remove_MouseUp(value); } }
+        event ObvaVel.__GraphCtl_ObjectSelectionChangedEventHandler ObvaVel.__GraphCtl_Event.ObjectSelectionChanged { add { this.add_ObjectSelectionChanged(value); } remove { this.remove_ObjectSelectionChanged(value); } }
+        event ObvaVel.__GraphCtl_DblClickEventHandler ObvaVel.__GraphCtl_Event.DblClick { add { this.add_DblClick(value); } remove { this.remove_DblClick(value); } }
+        event ObvaVel.__GraphCtl_KeyDownEventEventHandler ObvaVel.__GraphCtl_Event.KeyDownEvent { add { this.add_KeyDownEvent(value); } remove { this.remove_KeyDownEvent(value); } }
+        event ObvaVel.__GraphCtl_CurveNameTipChangedEventHandler ObvaVel.__GraphCtl_Event.CurveNameTipChanged { add { this.add_CurveNameTipChanged(value); } remove { this.remove_CurveNameTipChanged(value); } }
+        
+        /// <summary>
         /// Only stores the container. No connection point is looked up until the first add_ call.
         /// The cast throws InvalidCastException if the object does not implement
         /// IConnectionPointContainer.

@@ -40,5 +40,8 @@ namespace ObvaVel
         [DispId(0x6003001e)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void PrintLegend([In, Out, MarshalAs(UnmanagedType.Interface)] ref DrawingClass pDraw, [In] float Left, [In] float Top, [In] float Width, [In] float Height);
+        public virtual extern event __LineLegend_SelectedCurveEventHandler SelectedCurve;
+        public virtual extern event __LineLegend_DblClickEventHandler DblClick;
+        public virtual extern event __LineLegend_RightClickEventHandler RightClick;
     }
 }

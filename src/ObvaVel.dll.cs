@@ -500,6 +500,16 @@ namespace ObvaVel
             }
 
         }
+
+        // The events of __BarGraph_Event, implemented explicitly because C# takes no method as an event
+        // accessor. Each add and remove goes to the add_ and remove_ method above.
+        event __BarGraph_RightClickEventHandler __BarGraph_Event.RightClick { add { add_RightClick(value); } remove { remove_RightClick(value); } }
+        event __BarGraph_DataProcessStartEventHandler __BarGraph_Event.DataProcessStart { add { add_DataProcessStart(value); } remove { remove_DataProcessStart(value); } }
+        event __BarGraph_DataProcessEndEventHandler __BarGraph_Event.DataProcessEnd { add { add_DataProcessEnd(value); } remove { remove_DataProcessEnd(value); } }
+        event __BarGraph_CurrentPointChangedEventHandler __BarGraph_Event.CurrentPointChanged { add { add_CurrentPointChanged(value); } remove { remove_CurrentPointChanged(value); } }
+        event __BarGraph_ScaleRefreshEventHandler __BarGraph_Event.ScaleRefresh { add { add_ScaleRefresh(value); } remove { remove_ScaleRefresh(value); } }
+        event __BarGraph_MouseMoveEventHandler __BarGraph_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
+
         /// <summary>
         /// The cast throws InvalidCastException if the container is not an
         /// IConnectionPointContainer. No connection is made until the first add.
@@ -512,6 +522,39 @@ namespace ObvaVel
         }
 
         #region IDisposable Members
+
+        /// <summary>
+        /// Unadvises every sink still in the list by its cookie and releases the connection point,
+        /// as the remove methods do for the last sink. Named Finalize as Dispose calls it; like a
+        /// finalizer it lets no exception out.
+        /// </summary>
+        public void Finalize()
+        {
+
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+
+                if (m_ConnectionPoint != null)
+                {
+
+                    foreach (__BarGraph_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+
+        }
 
         public void Dispose()
         {
@@ -848,6 +891,13 @@ namespace ObvaVel
             }
 
         }
+
+        // The events of __LineLegend_Event, implemented explicitly because C# takes no method as an event
+        // accessor. Each add and remove goes to the add_ and remove_ method above.
+        event __LineLegend_SelectedCurveEventHandler __LineLegend_Event.SelectedCurve { add { add_SelectedCurve(value); } remove { remove_SelectedCurve(value); } }
+        event __LineLegend_DblClickEventHandler __LineLegend_Event.DblClick { add { add_DblClick(value); } remove { remove_DblClick(value); } }
+        event __LineLegend_RightClickEventHandler __LineLegend_Event.RightClick { add { add_RightClick(value); } remove { remove_RightClick(value); } }
+
         /// <summary>
         /// The cast throws InvalidCastException if the container is not an
         /// IConnectionPointContainer. No connection is made until the first add.
@@ -860,6 +910,39 @@ namespace ObvaVel
         }
 
         #region IDisposable Members
+
+        /// <summary>
+        /// Unadvises every sink still in the list by its cookie and releases the connection point,
+        /// as the remove methods do for the last sink. Named Finalize as Dispose calls it; like a
+        /// finalizer it lets no exception out.
+        /// </summary>
+        public void Finalize()
+        {
+
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+
+                if (m_ConnectionPoint != null)
+                {
+
+                    foreach (__LineLegend_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+
+        }
 
         public void Dispose()
         {
@@ -956,5 +1039,11 @@ namespace ObvaVel
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610809397)]
         public virtual extern void AddSymbol([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref short SType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref float X, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref float Y, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref int Color, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.Optional] ref float size);
+        public virtual extern event ObvaVel.__BarGraph_RightClickEventHandler RightClick;
+        public virtual extern event ObvaVel.__BarGraph_DataProcessStartEventHandler DataProcessStart;
+        public virtual extern event ObvaVel.__BarGraph_DataProcessEndEventHandler DataProcessEnd;
+        public virtual extern event ObvaVel.__BarGraph_CurrentPointChangedEventHandler CurrentPointChanged;
+        public virtual extern event ObvaVel.__BarGraph_ScaleRefreshEventHandler ScaleRefresh;
+        public virtual extern event ObvaVel.__BarGraph_MouseMoveEventHandler MouseMove;
     }
 }
