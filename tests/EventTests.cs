@@ -53,9 +53,9 @@ namespace ObvaVel.Tests
             return (T)Events(typeof(T), control);
         }
 
-        private static StandInControl Control(Type eventInterface)
+        private static Type Source(Type eventInterface)
         {
-            return new StandInControl(eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface);
+            return eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
         }
 
         // Adds or removes counter.Handle as a handler of the named event, through the event interface.
@@ -173,8 +173,8 @@ namespace ObvaVel.Tests
         [InlineData(typeof(__LineLegend_Event), "RightClick", "DblClick")]
         public void RemovingAHandlerStopsThatOneAlone(Type eventInterface, string eventName, string otherEventName)
         {
-            var control = Control(eventInterface);
-            var point = control[eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface];
+            var control = new StandInControl(Source(eventInterface));
+            var point = control[Source(eventInterface)];
             object events = Events(eventInterface, control);
             Counter first = new Counter(), second = new Counter(), neverAdded = new Counter(), other = new Counter();
 
@@ -218,8 +218,8 @@ namespace ObvaVel.Tests
         [InlineData(typeof(__LineLegend_Event), "RightClick", "DblClick")]
         public void DisposeUnadvisesEverySink(Type eventInterface, string eventName, string otherEventName)
         {
-            var control = Control(eventInterface);
-            var point = control[eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface];
+            var control = new StandInControl(Source(eventInterface));
+            var point = control[Source(eventInterface)];
             object events = Events(eventInterface, control);
             var counter = new Counter();
             Handle(events, eventInterface, eventName, counter, true);
