@@ -1012,10 +1012,29 @@ namespace ObvaVel
         }
         
         /// <summary>
-        /// Only suppresses finalization. It does not touch m_ConnectionPoint or the sink list.
+        /// Unadvises every sink still in the list by its cookie and releases the connection point,
+        /// as the remove methods do for the last sink, then suppresses finalization. Like the other
+        /// providers' dispose it lets no exception out.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                try
+                {
+                    if ((this.m_ConnectionPoint != null))
+                    {
+                        foreach (ObvaVel.__GraphCtl_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -214,6 +214,7 @@ namespace ObvaVel.Tests
         }
 
         [Theory]
+        [InlineData(typeof(__GraphCtl_Event), "RightClick", "DblClick")]
         [InlineData(typeof(__BarGraph_Event), "RightClick", "ScaleRefresh")]
         [InlineData(typeof(__LineLegend_Event), "RightClick", "DblClick")]
         public void DisposeUnadvisesEverySink(Type eventInterface, string eventName, string otherEventName)
