@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace ObvaVel
 {
     [Guid("FB046222-7C32-491A-BEA2-8EF158584923")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     public class GraphDataClassClass : _GraphDataClass, GraphDataClass

@@ -10,7 +10,7 @@ namespace ObvaVel
     /// Implements _IGraphObject too, so a markup can be handled through the common graph-object
     /// interface.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E709E7C0-F401-4D2F-8C97-5D22489312DB")]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]

@@ -11,7 +11,7 @@ namespace ObvaVel
     /// so they must stay as declared; reordering members in a dual interface also shifts the vtable
     /// slots.
     /// </summary>
-    [ComImport, Guid("CBBCFA78-51C5-4C71-9FA4-EAD4C892136B"), TypeLibType((short)0x10D0)]
+    [ComImport, Guid("CBBCFA78-51C5-4C71-9FA4-EAD4C892136B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _MarkupCollection : IEnumerable
     {
         /// <summary>
@@ -118,7 +118,7 @@ namespace ObvaVel
         /// breaks enumeration.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
@@ -138,7 +138,7 @@ namespace ObvaVel
     /// <summary>
     /// Объект ObvaVel.Shading предоставляет доступ к свойствам и методам заливки области между кривыми
     /// </summary>
-    [ComImport, Guid("0418ED21-2119-4AC4-932F-E8BA659629FF"), TypeLibType((short)0x10D0)]
+    [ComImport, Guid("0418ED21-2119-4AC4-932F-E8BA659629FF"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _ShadingClass
     {
         /// <summary>
@@ -158,7 +158,7 @@ namespace ObvaVel
             [In, Optional, DefaultParameterValue(false)] bool ShowHidden);
     }
     
-    [ComImport, Guid("7C6B001E-CB89-443D-9FBA-AB32D35F9FB7"), TypeLibType((short)0x10D0)]
+    [ComImport, Guid("7C6B001E-CB89-443D-9FBA-AB32D35F9FB7"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _ShadingCollection : IEnumerable
     {
         /// <summary>
@@ -211,7 +211,7 @@ namespace ObvaVel
         /// IEnumVARIANT so foreach yields the shadings.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
@@ -251,7 +251,7 @@ namespace ObvaVel
     /// Source (event) interface of the bar chart, dispatch-only. DispIds 1 to 6 are what the
     /// control fires; each must keep its number or the wrong handler is called.
     /// </summary>
-    [ComImport, TypeLibType((short)0x1090), Guid("31047EEB-3351-4D3F-A44E-B66BF9E55C5D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("31047EEB-3351-4D3F-A44E-B66BF9E55C5D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __BarGraph
     {
         /// <summary>
@@ -359,7 +359,7 @@ namespace ObvaVel
     /// Source interface for the graph control; member order differs from DispId order in places,
     /// and only the DispIds matter for dispatch.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("A43803EE-7539-4F85-8BD4-DB16F443D4AB"), TypeLibType((short)0x1090)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("A43803EE-7539-4F85-8BD4-DB16F443D4AB"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface __GraphCtl
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
@@ -406,7 +406,7 @@ namespace ObvaVel
     /// and right click.
     /// </summary>
     [ComImport]
-    [Guid("04218D49-4BE2-4A99-AA84-C589DC1E7D95"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short)0x1090)]
+    [Guid("04218D49-4BE2-4A99-AA84-C589DC1E7D95"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface __LineLegend
     {
         [DispId(1)]

@@ -8,7 +8,7 @@ namespace ObvaVel
     /// <summary>
     /// Symbol legend collection; IEnumerable allows foreach through DispId -4 (_NewEnum).
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("1EA4DCF0-3149-455E-8BD7-485572EB3B82")]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
@@ -40,7 +40,7 @@ namespace ObvaVel
         /// </summary>
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

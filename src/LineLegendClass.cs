@@ -11,7 +11,7 @@ namespace ObvaVel
     /// </summary>
     [ComSourceInterfaces("ObvaVel.__LineLegend\0\0")]
     [ComImport]
-    [TypeLibType(0x20)]
+    [TypeLibType(TypeLibTypeFlags.FControl)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("867B8C93-7487-4969-9320-979FAF9F25EC")]
     public class LineLegendClass : _LineLegend, LineLegend, __LineLegend_Event

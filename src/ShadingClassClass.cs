@@ -9,7 +9,7 @@ namespace ObvaVel
     /// A single shaded area between two curves.
     /// </summary>
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("AA4BC3F1-A699-46D9-A12F-43BF6658C83F")]
     public class ShadingClassClass : _ShadingClass, ShadingClass

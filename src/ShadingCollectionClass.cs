@@ -10,7 +10,7 @@ namespace ObvaVel
     /// Collection of shaded areas between curve pairs; it can be enumerated with foreach.
     /// </summary>
     [Guid("EAD266D5-68BE-447E-83EC-E87DDEC7A807")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     public class ShadingCollectionClass : _ShadingCollection, ShadingCollection, IEnumerable
@@ -52,7 +52,7 @@ namespace ObvaVel
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-4)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
     }

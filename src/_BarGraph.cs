@@ -1,10 +1,10 @@
 namespace ObvaVel {
     /// <summary>
-    /// TypeLibType flags 4304 mark this interface as hidden, dual, dispatchable and nonextensible,
+    /// The TypeLibType flags mark this interface as hidden, dual, dispatchable and nonextensible,
     /// so calls can go through either the vtable or IDispatch. Method order here must match the
     /// type library's vtable layout, because a reordered member would call the wrong slot.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("9524CB8A-DC10-43DA-829C-2A120B53D406")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _BarGraph {

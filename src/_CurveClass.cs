@@ -1,9 +1,9 @@
 namespace ObvaVel {
     /// <summary>
-    /// Same 4304 dual interface flags as the other graph interfaces, and the same rule that member
+    /// Same dual interface flags as the other graph interfaces, and the same rule that member
     /// order must follow the type library's vtable.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("E1453D32-4C60-4A9B-8557-4544292599B0")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _CurveClass {

@@ -7,7 +7,7 @@ namespace ObvaVel {
     /// The collection also exposes IEnumerable, so foreach works through the DispId -4 enumerator
     /// defined below.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("639B3C25-7286-4194-BA75-E6E75ECF303E")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _CurveCollection : System.Collections.IEnumerable {
@@ -82,12 +82,12 @@ namespace ObvaVel {
                         [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object vntIndexKey);
         
         /// <summary>
-        /// DispId -4 is DISPID_NEWENUM, and TypeLibFunc 64 marks the member as restricted. The
+        /// DispId -4 is DISPID_NEWENUM, and TypeLibFunc FHidden hides the member. The
         /// custom marshaler wraps the COM IEnumVARIANT as a .NET IEnumerator so foreach works on
         /// the collection.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]
