@@ -201,31 +201,13 @@ namespace ObvaVel
         
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // Interface id of the event connection point to look up on the container. It has to
             // match the control's event interface, or FindConnectionPoint finds nothing and no
             // subscription works.
-            System.Guid eventsGuid = new System.Guid(new byte[] {
-                        238,
-                        3,
-                        56,
-                        164,
-                        57,
-                        117,
-                        133,
-                        79,
-                        139,
-                        212,
-                        219,
-                        22,
-                        244,
-                        67,
-                        212,
-                        171});
+            System.Guid eventsGuid = typeof(ObvaVel.__GraphCtl).GUID;
             // This runs inside the caller's lock. The container must have been set by the
             // constructor, and this call can throw if the control offers no such connection point.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(connectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             // A fresh, empty list on each Init. That is sound because Init only runs while
             // m_ConnectionPoint is null, which is after construction or after the last sink was
             // released.

@@ -20,14 +20,10 @@ namespace ObvaVel
         private void Init()
         {
 
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempIID;
-            // Interface identifier of the graph's event interface, built from its raw bytes; it
-            // must match what the source exposes or FindConnectionPoint fails.
-            byte[] tempBytes = new byte[]{235, 126, 4, 49, 81, 51, 63, 77, 164, 78, 182, 107, 249, 229, 92, 93};
-            tempIID = new System.Guid(tempBytes);
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempIID, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            // Interface identifier of the graph's event interface; it must match what the source
+            // exposes or FindConnectionPoint fails.
+            System.Guid tempIID = typeof(__BarGraph).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempIID, out m_ConnectionPoint);
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
 
@@ -648,14 +644,10 @@ namespace ObvaVel
         private void Init()
         {
 
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempIID;
-            // Interface identifier of the legend's event interface, built from its raw bytes; it
-            // must match what the source exposes or FindConnectionPoint fails.
-            byte[] tempBytes = new byte[]{73, 141, 33, 4, 226, 75, 153, 74, 170, 132, 197, 137, 220, 30, 125, 149};
-            tempIID = new System.Guid(tempBytes);
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempIID, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            // Interface identifier of the legend's event interface; it must match what the source
+            // exposes or FindConnectionPoint fails.
+            System.Guid tempIID = typeof(__LineLegend).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempIID, out m_ConnectionPoint);
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
 
